@@ -1,7 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Imaging;
-using Tabbles_decl;
+using static Tabbles_decl;
 
 namespace TaggerLibCSharp
 {

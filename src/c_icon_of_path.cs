@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
 
-using Microsoft.WindowsAPICodePack;
 using Microsoft.WindowsAPICodePack.Shell;
 using WinShell = Microsoft.WindowsAPICodePack.Shell;
 

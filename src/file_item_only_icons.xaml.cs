@@ -5,7 +5,7 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Media;
 using Microsoft.Win32;
 using Microsoft.FSharp.Core;
-using Tabbles_decl;
+using static Tabbles_decl;
 
 namespace TaggerLibCSharp
 {

@@ -3,7 +3,7 @@ namespace TaggerLibCSharp
     using System.Windows;
     using System.Windows.Controls;
     using Microsoft.FSharp.Core;
-    using Tabbles_decl;
+    using static Tabbles_decl;
 
     /// <summary>
     /// Has no state or members beyond a parameterless constructor.

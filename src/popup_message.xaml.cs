@@ -1,7 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 using Microsoft.FSharp.Core;
-using Tabbles_decl;
+using static Tabbles_decl;
 
 namespace TaggerLibCSharp
 {

@@ -1,7 +1,7 @@
 namespace TaggerLibCSharp
 {
     using Microsoft.FSharp.Core;
-    using Tabbles_decl;
+    using static Tabbles_decl;
 
     /// <summary>
     /// Holds a phTabble, an htwa and an ISelectableTabble together. The constructor sets all three.

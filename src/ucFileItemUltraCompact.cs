@@ -6,58 +6,9 @@ namespace TaggerLibCSharp {
     /// <summary>
     /// ucFileItemUltraCompact
     /// </summary>
-    public partial class ucFileItemUltraCompact : System.Windows.Controls.UserControl, i_file_item, System.Windows.Markup.IComponentConnector {
+    public partial class ucFileItemUltraCompact : System.Windows.Controls.UserControl, i_file_item {
         
         
-        #line 29 "..\..\ucfileitemultracompact.xaml"
-        internal System.Windows.Shapes.Rectangle rect_last_used1;
-        
-        #line default
-        #line hidden
-        
-        
-        #line 68 "..\..\ucfileitemultracompact.xaml"
-        internal System.Windows.Controls.Border border_outer1;
-        
-        #line default
-        #line hidden
-        
-        
-        #line 76 "..\..\ucfileitemultracompact.xaml"
-        internal TaggerLibCSharp.popup_file_info popup_file_info1;
-        
-        #line default
-        #line hidden
-        
-        
-        #line 84 "..\..\ucfileitemultracompact.xaml"
-        internal System.Windows.Controls.Image img1;
-        
-        #line default
-        #line hidden
-        
-        
-        #line 95 "..\..\ucfileitemultracompact.xaml"
-        internal System.Windows.Controls.Border border_of_text;
-        
-        #line default
-        #line hidden
-        
-        
-        #line 96 "..\..\ucfileitemultracompact.xaml"
-        internal System.Windows.Media.SolidColorBrush scb1;
-        
-        #line default
-        #line hidden
-        
-        
-        #line 101 "..\..\ucfileitemultracompact.xaml"
-        internal System.Windows.Controls.TextBlock tbl1;
-        
-        #line default
-        #line hidden
-        private bool _contentLoaded;
-
         private ifi_st m_state = ifi_st.normal;
 
         public Tabbles_decl.ctInDbFormat m_ct;
@@ -185,56 +136,6 @@ namespace TaggerLibCSharp {
             get => Microsoft.FSharp.Core.FSharpOption<System.Windows.Controls.Image>.None;
         }
 
-
-        /// <summary>
-        /// InitializeComponent
-        /// </summary>
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
-        public void InitializeComponent() {
-            if (_contentLoaded) {
-                return;
-            }
-            _contentLoaded = true;
-            System.Uri resourceLocater = new System.Uri("/TaggerLibCSharp;component/ucfileitemultracompact.xaml", System.UriKind.Relative);
-            
-            #line 1 "..\..\ucfileitemultracompact.xaml"
-            System.Windows.Application.LoadComponent(this, resourceLocater);
-            
-            #line default
-            #line hidden
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        void System.Windows.Markup.IComponentConnector.Connect(int connectionId, object target) {
-            switch (connectionId)
-            {
-            case 1:
-            this.rect_last_used1 = ((System.Windows.Shapes.Rectangle)(target));
-            return;
-            case 2:
-            this.border_outer1 = ((System.Windows.Controls.Border)(target));
-            return;
-            case 3:
-            this.popup_file_info1 = ((TaggerLibCSharp.popup_file_info)(target));
-            return;
-            case 4:
-            this.img1 = ((System.Windows.Controls.Image)(target));
-            return;
-            case 5:
-            this.border_of_text = ((System.Windows.Controls.Border)(target));
-            return;
-            case 6:
-            this.scb1 = ((System.Windows.Media.SolidColorBrush)(target));
-            return;
-            case 7:
-            this.tbl1 = ((System.Windows.Controls.TextBlock)(target));
-            return;
-            }
-            this._contentLoaded = true;
-        }
     }
 }
 

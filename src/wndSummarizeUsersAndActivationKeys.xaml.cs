@@ -2,7 +2,7 @@ using System.Windows;
 using System.Windows.Controls;
 using TaggerLibCSharp;
 using iif = TaggerLibCSharp.Utils;
-using Tabbles_decl;
+using static Tabbles_decl;
 
 namespace TaggerLibCSharp
 {

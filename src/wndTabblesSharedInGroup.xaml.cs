@@ -5,7 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Forms;
 using TaggerLibCSharp;
-using Tabbles_decl;
+using static Tabbles_decl;
 using Xceed.Wpf.Toolkit;
 using iif = TaggerLibCSharp.Utils;
 namespace TaggerLibCSharp

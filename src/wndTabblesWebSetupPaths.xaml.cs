@@ -7,7 +7,7 @@ using System.Windows.Documents;
 using System.Windows.Media.Imaging;
 using System.Xml.Linq;
 using TaggerLibCSharp;
-using Tabbles_decl;
+using static Tabbles_decl;
 using iif = TaggerLibCSharp.Utils;
 using Xceed.Wpf.Toolkit;
 using System.Windows.Forms;

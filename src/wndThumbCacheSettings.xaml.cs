@@ -1,7 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 using TaggerLibCSharp;
-using Tabbles_decl;
+using static Tabbles_decl;
 using iif = TaggerLibCSharp.Utils;
 using Xceed.Wpf.Toolkit;
 using System.Windows.Forms;

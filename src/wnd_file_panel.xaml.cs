@@ -18,11 +18,9 @@ namespace TaggerLibCSharp
   using Microsoft.FSharp.Control;
   using Microsoft.FSharp.Reflection;
   using Microsoft.FSharp.Quotations;
-  using Microsoft.WindowsAPICodePack.Dialogs;
   using System.IO;
 
 
-  using MyResources;
 
   /// <summary>
   /// Interaction logic for wnd_file_panel.xaml

@@ -3,7 +3,6 @@ namespace TaggerLibCSharp
   using System.Windows;
   using System.Windows.Controls;
 
-  using MyResources;
 
   /// <summary>
   /// Interaction logic for wnd_first_time_clicked_on_a_tabble.xaml

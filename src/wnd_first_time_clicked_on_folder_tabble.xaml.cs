@@ -2,7 +2,6 @@ namespace TaggerLibCSharp {
   using System.Windows;
   using System.Windows.Controls;
 
-  using MyResources;
 
 
   /// <summary>

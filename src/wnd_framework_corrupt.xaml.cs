@@ -9,14 +9,14 @@ namespace TaggerLibCSharp
     public partial class wnd_framework_corrupt : Window
     {
         /// <summary>
-        /// Every window here calls wnd_file_panel.setSytadorOrConfidentialIconForWindow right after
+        /// Every window here calls wnd_file_panel.setTabblesOrConfidentialIconForWindow right after
         /// InitializeComponent, so the controls exist before the icon is applied.
         /// </summary>
         public wnd_framework_corrupt()
         {
             InitializeComponent();
 
-            wnd_file_panel.setSytadorOrConfidentialIconForWindow(this);
+            wnd_file_panel.setTabblesOrConfidentialIconForWindow(this);
 
         }
 

@@ -16,7 +16,7 @@ namespace TaggerLibCSharp
         {
             InitializeComponent();
 
-            wnd_file_panel.setSytadorOrConfidentialIconForWindow(this);
+            wnd_file_panel.setTabblesOrConfidentialIconForWindow(this);
 
 
         }

@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using Microsoft.FSharp.Collections;
-using TaggerDecl;
 
 namespace TaggerLibCSharp
 {
@@ -18,7 +17,7 @@ namespace TaggerLibCSharp
         {
             InitializeComponent();
 
-            wnd_file_panel.setSytadorOrConfidentialIconForWindow(this);
+            wnd_file_panel.setTabblesOrConfidentialIconForWindow(this);
         }
 
         public Button btn_delete

@@ -22,7 +22,7 @@ namespace TaggerLibCSharp
 	        txtreplaceThisFolder.Text =  Utils.sd(Resource1.replaceThisFolder);                      
 	        txtmanualDbWizardExplanationDelete.Text = Utils.sd(Resource1.manualDbWizardExplanationDelete2);                      
 	        txtdeletePathStartingWith.Text = Utils.sd(Resource1.deletePathStartingWith);            
-            wnd_file_panel.setSytadorOrConfidentialIconForWindow(this);
+            wnd_file_panel.setTabblesOrConfidentialIconForWindow(this);
 	        txtmanualDbWizardChangeMachineName.Text = Utils.sd(Resource1.manualDbWizardChangeMachineName);                      
 	        txtreplaceThisMachineName.Text =  Utils.sd(Resource1.replaceThisMachineName);                      
 			
@@ -108,13 +108,13 @@ namespace TaggerLibCSharp
         /// </summary>
         private void lblHelp1_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            if (Sytador_decl.gProdForm.IsPfConfid)
+            if (Tabbles_decl.gProdForm.IsPfConfid)
             {
-	            Sytador_decl.openUrlInBrowserSafe("http://www.manual.example/wiki/index.php?title=Manual_(EN)#Database_Edit_wizard");
+	            Tabbles_decl.openUrlInBrowserSafe("http://www.manual.example/wiki/index.php?title=Manual_(EN)#Database_Edit_wizard");
             }
             else
             {                
-	            Sytador_decl.openUrlInBrowserSafe("http://www.manual.example/wiki/index.php?title=Manual_(EN)#Database_Edit_wizard");
+	            Tabbles_decl.openUrlInBrowserSafe("http://www.manual.example/wiki/index.php?title=Manual_(EN)#Database_Edit_wizard");
 
             }
         }
@@ -124,13 +124,13 @@ namespace TaggerLibCSharp
         /// </summary>
         private void lblHelp2_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            if (Sytador_decl.gProdForm.IsPfConfid)
+            if (Tabbles_decl.gProdForm.IsPfConfid)
             {
-	            Sytador_decl.openUrlInBrowserSafe("http://www.manual.example/wiki/index.php?title=Manual_(EN)#Database_Edit_wizard");
+	            Tabbles_decl.openUrlInBrowserSafe("http://www.manual.example/wiki/index.php?title=Manual_(EN)#Database_Edit_wizard");
             }
             else
             {
-	            Sytador_decl.openUrlInBrowserSafe("http://www.manual.example/wiki/index.php?title=Manual_(EN)#Database_Edit_wizard");
+	            Tabbles_decl.openUrlInBrowserSafe("http://www.manual.example/wiki/index.php?title=Manual_(EN)#Database_Edit_wizard");
             }
         }
     }

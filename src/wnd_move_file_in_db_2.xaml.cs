@@ -17,7 +17,7 @@ namespace TaggerLibCSharp
         {
             InitializeComponent();
             txthere_arePathsChanged.Text  =  Utils.sd(Resource1.here_arePathsChanged);          
-            wnd_file_panel.setSytadorOrConfidentialIconForWindow(this);
+            wnd_file_panel.setTabblesOrConfidentialIconForWindow(this);
         }
 
         public TextBox txt

@@ -20,9 +20,9 @@ namespace TaggerLibCSharp
         {
             InitializeComponent();
 
-            wnd_file_panel.setSytadorOrConfidentialIconForWindow(this);
+            wnd_file_panel.setTabblesOrConfidentialIconForWindow(this);
 
-            if (Sytador_decl.gProdForm.IsPfConfid)
+            if (Tabbles_decl.gProdForm.IsPfConfid)
             {
                 img2.Source = new BitmapImage(new Uri(@"images\confidential_logo.png", UriKind.Relative));
             }
@@ -85,7 +85,7 @@ namespace TaggerLibCSharp
         /// <summary>
         /// Set by the caller and not read in this class.
         /// </summary>
-        public Sytador_decl.popupKind kind {get; set;}       
+        public Tabbles_decl.popupKind kind {get; set;}       
    
         public Image imgIcon{ 
             get{

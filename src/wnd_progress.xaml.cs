@@ -11,7 +11,7 @@ namespace TaggerLibCSharp
         public wnd_progress()
         {
             InitializeComponent();
-            wnd_file_panel.setSytadorOrConfidentialIconForWindow(this);
+            wnd_file_panel.setTabblesOrConfidentialIconForWindow(this);
         }
 
         public TextBlock lblMessage => lblMessage1;

@@ -15,7 +15,7 @@ namespace TaggerLibCSharp
         public wnd_purge_files_containing_string()
         {
             InitializeComponent();
-            wnd_file_panel.setSytadorOrConfidentialIconForWindow(this);
+            wnd_file_panel.setTabblesOrConfidentialIconForWindow(this);
         }        
     }
 }

@@ -6,17 +6,17 @@ namespace TaggerLibCSharp
     /// <summary>
     /// Interaction logic for wnd_quick_combine.xaml
     /// </summary>
-    public partial class wnd_quick_combine : Window, windowWithSytaDorelector
+    public partial class wnd_quick_combine : Window, windowWithTabbleSelector
     {
         /// <summary>
-        /// Implements windowWithSytaDorelector: wnd returns this window and ts returns the embedded
-        /// tabble selector.
+        /// Implements windowWithTabbleSelector: ts returns the embedded tabble selector, and wnd
+        /// returns this window.
         /// </summary>
         public wnd_quick_combine()
         {
             InitializeComponent();
 
-            wnd_file_panel.setSytadorOrConfidentialIconForWindow(this);
+            wnd_file_panel.setTabblesOrConfidentialIconForWindow(this);
 
         }
 

@@ -81,15 +81,15 @@ namespace TaggerLibCSharp
             try
             {
                 FSharpOption<System.Windows.Media.Imaging.BitmapSource> icon
-                    = TaggerLib.c_icon_of_path.__icon_of_path(corretta,
-                    true, true);
+                    = c_icon_of_path.__icon_of_path(corretta,
+                    true, true, false);
 
                 image = icon.Value;
             }
             catch (NullReferenceException)
             {
                 FSharpOption<System.Windows.Media.Imaging.BitmapSource> icon
-               = TaggerLib.c_icon_of_path._SystemIcon(true, ShellLib.ShellApi.CSIDL.CSIDL_DRIVES);
+               = c_icon_of_path._SystemIcon(true, ShellLib.ShellApi.CSIDL.CSIDL_DRIVES);
 
                 try
                 {

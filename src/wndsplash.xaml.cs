@@ -5,7 +5,7 @@ using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using TaggerLibCSharp;
 using iif = TaggerLibCSharp.Utils;
-using Tabbles_decl;
+using static Tabbles_decl;
 
 namespace TaggerLibCSharp
 {

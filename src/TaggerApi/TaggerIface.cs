@@ -5,7 +5,7 @@ using System.Windows.Media;
 using System.Collections.Generic;
 using System.Windows.Shapes;
 using Microsoft.FSharp.Core;
-using Tabbles_decl;
+using static Tabbles_decl;
 using System.ServiceModel;
 using System.CodeDom.Compiler;
 
