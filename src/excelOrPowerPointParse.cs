@@ -44,7 +44,10 @@ namespace TaggerLibCSharp
                     foreach (Sheet sheet in sheets)
                     {
                         string relationshipId = sheet.Id.Value;
-                        WorksheetPart worksheetPart = (WorksheetPart)document.WorkbookPart.GetPartById(relationshipId);
+                        // A chart sheet's part is not a worksheet part and holds no cells.
+                        WorksheetPart worksheetPart = document.WorkbookPart.GetPartById(relationshipId) as WorksheetPart;
+                        if (worksheetPart == null)
+                            continue;
                         Worksheet worksheet = worksheetPart.Worksheet;
                         SheetData sheetData = worksheet.GetFirstChild<SheetData>();
                         IEnumerable<Row> rows = sheetData.Descendants<Row>();

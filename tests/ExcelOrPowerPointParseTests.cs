@@ -40,6 +40,10 @@ namespace TaggerLibCSharp.Tests
                     new Cell { CellReference = "A1", DataType = CellValues.SharedString, CellValue = new CellValue("1") },
                     new Cell { CellReference = "B1", CellValue = new CellValue("42") },
                     new Cell { CellReference = "C1" }));
+                // A chart sheet holds no cells and is passed over.
+                var chartsheetPart = workbookPart.AddNewPart<ChartsheetPart>();
+                chartsheetPart.Chartsheet = new Chartsheet();
+                sheets.Append(new Sheet { Id = workbookPart.GetIdOfPart(chartsheetPart), SheetId = 3, Name = "Chart" });
                 addSheet(workbookPart, sheets, 2, new Row(
                     new Cell { CellReference = "A1", DataType = CellValues.SharedString, CellValue = new CellValue("0") }));
             }
