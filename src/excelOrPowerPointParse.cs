@@ -116,10 +116,12 @@ namespace TaggerLibCSharp
 
                     //statement to read the content of the excel. Get all the rows in the sheet      
                     IEnumerable<Row> rows = excelSheetData.Descendants<Row>();
-                    // The header row decides the column count; a later row reaching further right
-                    // than the header would index past the table's columns.
+                    // The header row names the columns; an empty header cell still gets its
+                    // column, so the names after it keep their places.
                     foreach (Cell cell in rows.ElementAt(0))
                     {
+                        while (dt1.Columns.Count < GetColumnIndexFromName(GetColumnName(cell.CellReference)) - 1)
+                            dt1.Columns.Add();
                         //Add Columns to the DataTable
                         dt1.Columns.Add(GetCellValue(doc, cell));
                     }
@@ -135,6 +137,9 @@ namespace TaggerLibCSharp
                             // Cell references are one-based ("C" gives 3) while DataRow columns
                             // are zero-based, so "C" lands in column 2.
                             cellColumnIndex--;
+                            // A cell right of the last header cell gets a column of its own.
+                            while (dt1.Columns.Count <= cellColumnIndex)
+                                dt1.Columns.Add();
                             //tempRow arrayından herhangi bir değer atla
                             if (columnIndex < cellColumnIndex)
                             {
@@ -159,7 +164,7 @@ namespace TaggerLibCSharp
             }
             catch (Exception Ex1)
             {
-
+                throw;
             }
 
         }
@@ -203,7 +208,7 @@ namespace TaggerLibCSharp
                 return "";
             }
 
-            string value = cell.CellValue.InnerXml;
+            string value = cell.CellValue.InnerText;
 
             if (cell.DataType != null && cell.DataType.Value == CellValues.SharedString)
             {
