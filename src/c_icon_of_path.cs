@@ -44,14 +44,14 @@ namespace TaggerLibCSharp
                 out IImageList ppv
                 );
 
-        [DllImport("Shell32.dll", SetLastError = true)]
+        [DllImport("Shell32.dll", SetLastError = true, CharSet = CharSet.Auto)]
         public static extern int SHGetFileInfo(string pszPath,
                                                 int dwFileAttributes,
                                                 ref SHFILEINFO psfi,
                                                 int cbFileInfo,
                                                 uint uFlags);
 
-        [DllImport("Shell32.dll", SetLastError = true)]
+        [DllImport("Shell32.dll", SetLastError = true, CharSet = CharSet.Auto)]
         public static extern int SHGetFileInfo(IntPtr pszPath,
                                                 uint dwFileAttributes,
                                                 ref SHFILEINFO psfi,
@@ -75,8 +75,9 @@ namespace TaggerLibCSharp
             // Trims the path first, so leading or trailing whitespace doesn't make the shell
             // lookup fail.
             var path1 = path.Trim();
+            WinShell.ShellFile shellFile = null;
             try {
-                var shellFile = WinShell.ShellFile.FromFilePath(path1);
+                shellFile = WinShell.ShellFile.FromFilePath(path1);
 
                 // neither will work for pdf, html, et cetera
                 var shellThumbnail = ((WinShell.ShellObject)shellFile).Thumbnail;
@@ -116,6 +117,11 @@ namespace TaggerLibCSharp
             catch(System.IO.FileNotFoundException)
             {
                 return Microsoft.FSharp.Core.FSharpOption<BitmapSource>.None;
+            }
+            finally
+            {
+                // Cleanup: the shell object holds native interfaces.
+                shellFile?.Dispose();
             }
         }
 
@@ -387,7 +393,8 @@ namespace TaggerLibCSharp
                 }
                 int ILD_TRANSPARENT = 1;
                 IntPtr img_ptr = IntPtr.Zero;
-                // The returned HRESULT is not checked. If GetIcon fails, img_ptr stays zero.
+                // The returned HRESULT is not checked. If GetIcon fails, img_ptr stays zero,
+                // Icon.FromHandle throws ArgumentException and there is no icon to destroy.
                 hr = iml.GetIcon(index, ILD_TRANSPARENT, ref img_ptr);
 
                 try
@@ -420,7 +427,7 @@ namespace TaggerLibCSharp
                 finally
                 {
                     // Cleanup
-                    bool ret = DestroyIcon(img_ptr);
+                    bool ret = img_ptr == IntPtr.Zero || DestroyIcon(img_ptr);
                     // A failed DestroyIcon throws from inside finally, and that exception replaces
                     // the method's normal result.
                     if (!ret)

@@ -17,7 +17,7 @@ namespace Microsoft.WindowsAPICodePack.Shell
     {
     }
 
-    public class ShellObject
+    public class ShellObject : IDisposable
     {
         internal ShellObject(string path)
         {
@@ -27,6 +27,13 @@ namespace Microsoft.WindowsAPICodePack.Shell
         private readonly string path;
 
         public ShellThumbnail Thumbnail => new ShellThumbnail(path);
+
+        /// <summary>
+        /// The shell's object holds native interfaces; this stand-in holds none to release.
+        /// </summary>
+        public void Dispose()
+        {
+        }
     }
 
     public class ShellFile : ShellObject
