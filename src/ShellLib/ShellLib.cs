@@ -124,7 +124,7 @@ InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIUnknown)]
         int BindToObject(
           IntPtr pidl,
           IntPtr pbc,
-          Guid riid,
+          ref Guid riid,
           out IntPtr ppv);
 
         /// <summary>
@@ -135,7 +135,7 @@ InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIUnknown)]
         int BindToStorage(
           IntPtr pidl,
           IntPtr pbc,
-          Guid riid,
+          ref Guid riid,
           out IntPtr ppv);
 
         /// <summary>
@@ -169,7 +169,7 @@ InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIUnknown)]
         [PreserveSig]
         int CreateViewObject(
           IntPtr hwndOwner,
-          Guid riid,
+          ref Guid riid,
           out IntPtr ppv);
 
         /// <summary>
@@ -192,8 +192,9 @@ InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIUnknown)]
         int GetUIObjectOf(
           IntPtr hwndOwner,
           uint cidl,
-          IntPtr[] apidl,
-          Guid riid,
+          [MarshalAs(UnmanagedType.LPArray,
+            SizeParamIndex = 1)] IntPtr[] apidl,
+          ref Guid riid,
           ref uint rgfReserved,
           out IntPtr ppv);
 
