@@ -1,3 +1,6 @@
+using System;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows;
 using System.Windows.Controls;
 
@@ -25,10 +28,10 @@ namespace TaggerLibCSharp
             this.txttabblesSuperuserPwd.Text = Utils.sd(Resource1.tabblesSuperuserPwd);
 
             // Fields start from the saved settings, so the values entered last time reappear. Each
-            // field writes itself back on LostFocus.
+            // field writes itself back on LostFocus; the passwords are kept encrypted.
             txtSuperUserName1.Text = TaggerLibCSharp.Properties.Settings.Default.ImportTabbles3TabblesSuperUserName;
 
-            txtSuperUserPWd1.Password = TaggerLibCSharp.Properties.Settings.Default.ImportTabbles3TabblesSuperUserPwd;
+            txtSuperUserPWd1.Password = unprotect(TaggerLibCSharp.Properties.Settings.Default.ImportTabbles3TabblesSuperUserPwd);
 
 
 
@@ -36,7 +39,7 @@ namespace TaggerLibCSharp
 
             txtSqlSaUsername1.Text = TaggerLibCSharp.Properties.Settings.Default.ImportTabbles3SqlServerSaLoginName;
 
-            txtSqlSaPwd1.Password = TaggerLibCSharp.Properties.Settings.Default.ImportTabbles3SqlServerSaLoginPwd;
+            txtSqlSaPwd1.Password = unprotect(TaggerLibCSharp.Properties.Settings.Default.ImportTabbles3SqlServerSaLoginPwd);
         }
 
 
@@ -113,7 +116,7 @@ namespace TaggerLibCSharp
 
         private void txtSuperUserPWd1_LostFocus(object sender, RoutedEventArgs e)
         {
-            Properties.Settings.Default.ImportTabbles3TabblesSuperUserPwd = txtSuperUserPWd1.Password;
+            Properties.Settings.Default.ImportTabbles3TabblesSuperUserPwd = protect(txtSuperUserPWd1.Password);
             Properties.Settings.Default.Save();
         }
 
@@ -131,8 +134,32 @@ namespace TaggerLibCSharp
 
         private void txtSqlSaPwd1_LostFocus(object sender, RoutedEventArgs e)
         {
-            Properties.Settings.Default.ImportTabbles3SqlServerSaLoginPwd = txtSqlSaPwd1.Password;
+            Properties.Settings.Default.ImportTabbles3SqlServerSaLoginPwd = protect(txtSqlSaPwd1.Password);
             Properties.Settings.Default.Save();
+        }
+
+        /// <summary>
+        /// A password goes to the settings file encrypted for the current Windows user, never in
+        /// clear text.
+        /// </summary>
+        private static string protect(string password)
+        {
+            return Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(password), null, DataProtectionScope.CurrentUser));
+        }
+
+        /// <summary>
+        /// A setting that does not decrypt, such as the empty default, gives an empty password.
+        /// </summary>
+        private static string unprotect(string saved)
+        {
+            try
+            {
+                return Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(saved), null, DataProtectionScope.CurrentUser));
+            }
+            catch (Exception e) when (e is FormatException || e is CryptographicException)
+            {
+                return "";
+            }
         }
     }
 }
