@@ -111,9 +111,9 @@ public partial class ucTabbleSide: UserControl , TabbleControl, tabble_panel_ite
 		}
 		else
 		{
-			Brush brush2 = (Brush)base.FindResource("BrushTransparent");
-			brush2.Freeze();
-			this.borderSelection1.Background = brush2;
+			Brush brush = (Brush)base.FindResource("BrushTransparent");
+			brush.Freeze();
+			this.borderSelection1.Background = brush;
 		}
 	}
 
@@ -248,55 +248,53 @@ public partial class ucTabbleSide: UserControl , TabbleControl, tabble_panel_ite
 	{
 		this.tcIsPulsating = false;
 		this.InitializeComponent();
-		// The same margin goes on both sides, with no top or bottom margin.
-		float num = marginNucleusLeftRight;
 		this.mInitTabbleElementData = aInitTabbleElementData;
 		errorYouPassedNullFolderPath = false;
 		if (nk == nucleusKind.round)
 		{
-			ucTabbleNucleusRound ucTabbleNucleusRound = new ucTabbleNucleusRound();
-			this.m_renderTransformScaleOfNucleus = ucTabbleNucleusRound.renderTransformScale1;
-			ucTabbleNucleusRound.Margin = new Thickness((double)num, 0.0, (double)num, 0.0);
-			this.gridSide1.Children.Add(ucTabbleNucleusRound);
-			this.itn = ucTabbleNucleusRound;
+			ucTabbleNucleusRound nucleus = new ucTabbleNucleusRound();
+			this.m_renderTransformScaleOfNucleus = nucleus.renderTransformScale1;
+			nucleus.Margin = new Thickness(marginNucleusLeftRight, 0.0, marginNucleusLeftRight, 0.0);
+			this.gridSide1.Children.Add(nucleus);
+			this.itn = nucleus;
 		}
 		else if (nk == nucleusKind.computer)
 		{
-			ucTabbleNucleusComputer ucTabbleNucleusComputer = new ucTabbleNucleusComputer();
+			ucTabbleNucleusComputer nucleus = new ucTabbleNucleusComputer();
 			// The system icon is optional. When none is returned, the image is left empty.
-			FSharpOption<BitmapSource> fsharpOption = c_icon_of_path._SystemIcon(false, ShellLib.ShellApi.CSIDL.CSIDL_DRIVES);
-			if (FSharpOption<BitmapSource>.get_IsSome(fsharpOption))
+			FSharpOption<BitmapSource> drivesIcon = c_icon_of_path._SystemIcon(false, ShellLib.ShellApi.CSIDL.CSIDL_DRIVES);
+			if (FSharpOption<BitmapSource>.get_IsSome(drivesIcon))
 			{
-				ucTabbleNucleusComputer.img.Source = (ImageSource)fsharpOption.Value;
+				nucleus.img.Source = drivesIcon.Value;
 			}
-			this.m_renderTransformScaleOfNucleus = ucTabbleNucleusComputer.renderTransformScale1;
-			ucTabbleNucleusComputer.Margin = new Thickness((double)num, 0.0, (double)num, 0.0);
-			this.gridSide1.Children.Add(ucTabbleNucleusComputer);
-			this.itn = ucTabbleNucleusComputer;
+			this.m_renderTransformScaleOfNucleus = nucleus.renderTransformScale1;
+			nucleus.Margin = new Thickness(marginNucleusLeftRight, 0.0, marginNucleusLeftRight, 0.0);
+			this.gridSide1.Children.Add(nucleus);
+			this.itn = nucleus;
 		}
 		else if (nk == nucleusKind.workspace)
 		{
-			ucTabbleNucleusComputer ucTabbleNucleusComputer2 = new ucTabbleNucleusComputer();
-			ucTabbleNucleusComputer2.img.Source = bitmapTabbles;
-			this.m_renderTransformScaleOfNucleus = ucTabbleNucleusComputer2.renderTransformScale1;
-			ucTabbleNucleusComputer2.Margin = new Thickness((double)num, 0.0, (double)num, 0.0);
-			this.gridSide1.Children.Add(ucTabbleNucleusComputer2);
-			this.itn = ucTabbleNucleusComputer2;
+			ucTabbleNucleusComputer nucleus = new ucTabbleNucleusComputer();
+			nucleus.img.Source = bitmapTabbles;
+			this.m_renderTransformScaleOfNucleus = nucleus.renderTransformScale1;
+			nucleus.Margin = new Thickness(marginNucleusLeftRight, 0.0, marginNucleusLeftRight, 0.0);
+			this.gridSide1.Children.Add(nucleus);
+			this.itn = nucleus;
 		}
 		else if (nk != nucleusKind.workspaceForAddressBar)
 		{
 			if (nk == nucleusKind.favorites)
 			{
-				ucTabbleNucleusComputer ucTabbleNucleusComputer3 = new ucTabbleNucleusComputer();
-				FSharpOption<BitmapSource> fsharpOption2 = c_icon_of_path._SystemIcon(false, ShellLib.ShellApi.CSIDL.CSIDL_FAVORITES);
-				if (FSharpOption<BitmapSource>.get_IsSome(fsharpOption2))
+				ucTabbleNucleusComputer nucleus = new ucTabbleNucleusComputer();
+				FSharpOption<BitmapSource> favoritesIcon = c_icon_of_path._SystemIcon(false, ShellLib.ShellApi.CSIDL.CSIDL_FAVORITES);
+				if (FSharpOption<BitmapSource>.get_IsSome(favoritesIcon))
 				{
-					ucTabbleNucleusComputer3.img.Source = (ImageSource)fsharpOption2.Value;
+					nucleus.img.Source = favoritesIcon.Value;
 				}
-				this.m_renderTransformScaleOfNucleus = ucTabbleNucleusComputer3.renderTransformScale1;
-				ucTabbleNucleusComputer3.Margin = new Thickness((double)num, 0.0, (double)num, 0.0);
-				this.gridSide1.Children.Add(ucTabbleNucleusComputer3);
-				this.itn = ucTabbleNucleusComputer3;
+				this.m_renderTransformScaleOfNucleus = nucleus.renderTransformScale1;
+				nucleus.Margin = new Thickness(marginNucleusLeftRight, 0.0, marginNucleusLeftRight, 0.0);
+				this.gridSide1.Children.Add(nucleus);
+				this.itn = nucleus;
 			}
 			else if (nk == nucleusKind.diskWinIcon)
 			{
@@ -310,33 +308,33 @@ public partial class ucTabbleSide: UserControl , TabbleControl, tabble_panel_ite
 					}
 					else
 					{
-						ucTabbleNucleusComputer ucTabbleNucleusComputer4 = new ucTabbleNucleusComputer();
+						ucTabbleNucleusComputer nucleus = new ucTabbleNucleusComputer();
 						if (FSharpOption<BitmapSource>.get_IsSome(mBitmapSource))
 						{
-							ucTabbleNucleusComputer4.img.Source = mBitmapSource.Value;
+							nucleus.img.Source = mBitmapSource.Value;
 						}
-						this.m_renderTransformScaleOfNucleus = ucTabbleNucleusComputer4.renderTransformScale1;
-						ucTabbleNucleusComputer4.Margin = new Thickness((double)num, 0.0, (double)num, 0.0);
-						this.gridSide1.Children.Add(ucTabbleNucleusComputer4);
-						this.itn = ucTabbleNucleusComputer4;
+						this.m_renderTransformScaleOfNucleus = nucleus.renderTransformScale1;
+						nucleus.Margin = new Thickness(marginNucleusLeftRight, 0.0, marginNucleusLeftRight, 0.0);
+						this.gridSide1.Children.Add(nucleus);
+						this.itn = nucleus;
 					}
 				}
 				catch (FileNotFoundException)
 				{
-					ucTabbleNucleusDisk ucTabbleNucleusDisk = new ucTabbleNucleusDisk();
-					this.m_renderTransformScaleOfNucleus = ucTabbleNucleusDisk.renderTransformScale1;
-					ucTabbleNucleusDisk.Margin = new Thickness((double)num, 0.0, (double)num, 0.0);
-					this.gridSide1.Children.Add(ucTabbleNucleusDisk);
-					this.itn = ucTabbleNucleusDisk;
+					ucTabbleNucleusDisk nucleus = new ucTabbleNucleusDisk();
+					this.m_renderTransformScaleOfNucleus = nucleus.renderTransformScale1;
+					nucleus.Margin = new Thickness(marginNucleusLeftRight, 0.0, marginNucleusLeftRight, 0.0);
+					this.gridSide1.Children.Add(nucleus);
+					this.itn = nucleus;
 				}
 			}
 			else if (nk == nucleusKind.square)
 			{
-				ucTabbleNucleusSquare ucTabbleNucleusSquare = new ucTabbleNucleusSquare();
-				this.m_renderTransformScaleOfNucleus = ucTabbleNucleusSquare.renderTransformScale1;
-				ucTabbleNucleusSquare.Margin = new Thickness((double)num, 0.0, (double)num, 0.0);
-				this.gridSide1.Children.Add(ucTabbleNucleusSquare);
-				this.itn = ucTabbleNucleusSquare;
+				ucTabbleNucleusSquare nucleus = new ucTabbleNucleusSquare();
+				this.m_renderTransformScaleOfNucleus = nucleus.renderTransformScale1;
+				nucleus.Margin = new Thickness(marginNucleusLeftRight, 0.0, marginNucleusLeftRight, 0.0);
+				this.gridSide1.Children.Add(nucleus);
+				this.itn = nucleus;
 			}
 			else if (nk == nucleusKind.folder)
 			{
@@ -346,44 +344,44 @@ public partial class ucTabbleSide: UserControl , TabbleControl, tabble_panel_ite
 				}
 				else
 				{
-					ucTabbleNucleusComputer ucTabbleNucleusComputer5 = new ucTabbleNucleusComputer();
+					ucTabbleNucleusComputer nucleus = new ucTabbleNucleusComputer();
 					if (FSharpOption<BitmapSource>.get_IsSome(mBitmapSource))
 					{
-						ucTabbleNucleusComputer5.img.Source = mBitmapSource.Value;
+						nucleus.img.Source = mBitmapSource.Value;
 					}
-					this.m_renderTransformScaleOfNucleus = ucTabbleNucleusComputer5.renderTransformScale1;
-					ucTabbleNucleusComputer5.Margin = new Thickness((double)num, 0.0, (double)num, 0.0);
-					this.gridSide1.Children.Add(ucTabbleNucleusComputer5);
-					this.itn = ucTabbleNucleusComputer5;
+					this.m_renderTransformScaleOfNucleus = nucleus.renderTransformScale1;
+					nucleus.Margin = new Thickness(marginNucleusLeftRight, 0.0, marginNucleusLeftRight, 0.0);
+					this.gridSide1.Children.Add(nucleus);
+					this.itn = nucleus;
 				}
 			}
 			else if (nk == nucleusKind.isAFolder)
 			{
-				ucTabbleNucleusFolder ucTabbleNucleusFolder = new ucTabbleNucleusFolder();
-				this.m_renderTransformScaleOfNucleus = ucTabbleNucleusFolder.renderTransformScale1;
-				ucTabbleNucleusFolder.Margin = new Thickness((double)num, 0.0, (double)num, 0.0);
-				this.gridSide1.Children.Add(ucTabbleNucleusFolder);
-				this.itn = ucTabbleNucleusFolder;
+				ucTabbleNucleusFolder nucleus = new ucTabbleNucleusFolder();
+				this.m_renderTransformScaleOfNucleus = nucleus.renderTransformScale1;
+				nucleus.Margin = new Thickness(marginNucleusLeftRight, 0.0, marginNucleusLeftRight, 0.0);
+				this.gridSide1.Children.Add(nucleus);
+				this.itn = nucleus;
 			}
 			else if (nk == nucleusKind.disk)
 			{
-				ucTabbleNucleusDisk ucTabbleNucleusDisk2 = new ucTabbleNucleusDisk();
-				this.m_renderTransformScaleOfNucleus = ucTabbleNucleusDisk2.renderTransformScale1;
-				ucTabbleNucleusDisk2.Margin = new Thickness((double)num, 0.0, (double)num, 0.0);
-				this.gridSide1.Children.Add(ucTabbleNucleusDisk2);
-				this.itn = ucTabbleNucleusDisk2;
+				ucTabbleNucleusDisk nucleus = new ucTabbleNucleusDisk();
+				this.m_renderTransformScaleOfNucleus = nucleus.renderTransformScale1;
+				nucleus.Margin = new Thickness(marginNucleusLeftRight, 0.0, marginNucleusLeftRight, 0.0);
+				this.gridSide1.Children.Add(nucleus);
+				this.itn = nucleus;
 			}
 		}
 		if (this.itn != null)
 		{
 			// The scale is applied as a layout transform, so it also changes the space the nucleus
 			// takes in layout.
-			this.itn.itnLayoutTransformScaleWholeNucleus.ScaleX = (double)nucleusScale;
-			this.itn.itnLayoutTransformScaleWholeNucleus.ScaleY = (double)nucleusScale;
+			this.itn.itnLayoutTransformScaleWholeNucleus.ScaleX = nucleusScale;
+			this.itn.itnLayoutTransformScaleWholeNucleus.ScaleY = nucleusScale;
 		}
 		this.m_ak = a_ak;
 		this.m_selected = selected;
-		// The initial selection state is applied directly, without the selection animation.
+		// The initial selection state is applied directly, without the selection growAnimation.
 		if (this.itn != null)
 		{
 			if (selected)
@@ -450,47 +448,47 @@ public partial class ucTabbleSide: UserControl , TabbleControl, tabble_panel_ite
 		}
 		set
 		{
-			bool selected = this.m_selected;
+			bool wasSelected = this.m_selected;
 			this.m_selected = value;
 			Duration duration = new Duration(TimeSpan.FromSeconds(0.1));
 			// On select, the marker grows from 0.5 to 1 over 0.1 s and is shown at once.
-			if (value && !selected)
+			if (value && !wasSelected)
 			{
-				DoubleAnimation animation = new DoubleAnimation
+				DoubleAnimation growAnimation = new DoubleAnimation
 				{
-					To = new double?(1.0),
-					From = new double?(0.5),
+					To = 1.0,
+					From = 0.5,
 					Duration = duration
 				};
 				if (this.itn != null)
 				{
-					this.itn.itnRenderTransformScaleSelectionCircle.BeginAnimation(ScaleTransform.ScaleXProperty, animation);
-					this.itn.itnRenderTransformScaleSelectionCircle.BeginAnimation(ScaleTransform.ScaleYProperty, animation);
+					this.itn.itnRenderTransformScaleSelectionCircle.BeginAnimation(ScaleTransform.ScaleXProperty, growAnimation);
+					this.itn.itnRenderTransformScaleSelectionCircle.BeginAnimation(ScaleTransform.ScaleYProperty, growAnimation);
 					this.itn.itnSelected = true;
 				}
 			}
-			else if (!value && selected)
+			else if (!value && wasSelected)
 			{
-				DoubleAnimation animation2 = new DoubleAnimation
+				DoubleAnimation shrinkXAnimation = new DoubleAnimation
 				{
-					To = new double?(0.5),
-					From = new double?(1.0),
+					To = 0.5,
+					From = 1.0,
 					Duration = duration
 				};
 				// Only the X animation carries the Completed handler, so the Y animation uses its
 				// own instance. If itn is null, the animation never starts and the handler never
 				// runs.
-				animation2.Completed += this.a2_Completed;
+				shrinkXAnimation.Completed += this.shrinkXAnimation_Completed;
 				if (this.itn != null)
 				{
-					this.itn.itnRenderTransformScaleSelectionCircle.BeginAnimation(ScaleTransform.ScaleXProperty, animation2);
-					DoubleAnimation animation3 = new DoubleAnimation
+					this.itn.itnRenderTransformScaleSelectionCircle.BeginAnimation(ScaleTransform.ScaleXProperty, shrinkXAnimation);
+					DoubleAnimation shrinkYAnimation = new DoubleAnimation
 					{
-						To = new double?(0.5),
-						From = new double?(1.0),
+						To = 0.5,
+						From = 1.0,
 						Duration = duration
 					};
-					this.itn.itnRenderTransformScaleSelectionCircle.BeginAnimation(ScaleTransform.ScaleYProperty, animation3);
+					this.itn.itnRenderTransformScaleSelectionCircle.BeginAnimation(ScaleTransform.ScaleYProperty, shrinkYAnimation);
 				}
 			}
 			if (value)
@@ -505,7 +503,7 @@ public partial class ucTabbleSide: UserControl , TabbleControl, tabble_panel_ite
 		}
 	}
 
-	private void a2_Completed(object sender, EventArgs e)
+	private void shrinkXAnimation_Completed(object sender, EventArgs e)
 	{
 		if (this.itn != null)
 		{
