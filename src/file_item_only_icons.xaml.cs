@@ -66,23 +66,23 @@ namespace TaggerLibCSharp
                 {
                     if (new_state == ifi_st.mouse_over)
                     {
-                        Brush b_mo = (Brush)
+                        Brush brush = (Brush)
                             this.FindResource("BrushBgMouseOverFileItem");
-                        border_outer1.Background = b_mo;
+                        border_outer1.Background = brush;
                     }
                     else if (new_state == ifi_st.normal)
                     {
-                        Brush b_mo = (Brush)
+                        Brush brush = (Brush)
                             this.FindResource("BrushTransparent");
-                        border_outer1.Background = b_mo;
+                        border_outer1.Background = brush;
                     }
                     else
                     {
                         // Any state other than mouse_over and normal gets the selected brush.
                         // FindResource throws if the key is missing.
-                        Brush b_mo = (Brush)
+                        Brush brush = (Brush)
                         this.FindResource("BrushFileItemSelected");
-                        border_outer1.Background = b_mo;
+                        border_outer1.Background = brush;
                     }
                 }
             }

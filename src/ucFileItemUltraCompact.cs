@@ -55,18 +55,18 @@ namespace TaggerLibCSharp {
 
             set
             {
-                ifi_st xxx = this.m_state;
-                ifi_st yyy = value;
+                ifi_st oldState = this.m_state;
+                ifi_st newState = value;
                 this.m_state = value;
-                if (xxx != yyy)
+                if (oldState != newState)
                 {
-                    if (yyy == ifi_st.mouse_over)
+                    if (newState == ifi_st.mouse_over)
                     {
                         System.Windows.Media.Brush brs = (System.Windows.Media.Brush)FindResource("BrushBgMouseOverFileItem");
                         brs.Freeze();
                         this.border_outer1.Background = brs;
                     }
-                    else if (yyy == ifi_st.normal)
+                    else if (newState == ifi_st.normal)
                     {
                         System.Windows.Media.Brush brs = (System.Windows.Media.Brush)FindResource("BrushTransparent");
                         brs.Freeze();
