@@ -7,7 +7,6 @@ using iif = TaggerLibCSharp.Utils;
 using Xceed.Wpf.Toolkit;
 using System.Windows.Forms;
 using Microsoft.FSharp;
-using Microsoft.FSharp.Core;
 using ShellLib;
 using Microsoft.WindowsAPICodePack.Shell;
 

@@ -18,7 +18,6 @@ namespace TaggerLibCSharp
   using Microsoft.FSharp.Control;
   using Microsoft.FSharp.Reflection;
   using Microsoft.FSharp.Quotations;
-  using System.IO;
 
 
 
@@ -69,9 +68,9 @@ namespace TaggerLibCSharp
       if (gProdForm.IsPfTabbles)
       {
         // This cast can't give null, because IsPfTabbles was checked just above.
-        var cz = gProdForm as prodForm.PfTabbles;
+        var pfTabbles = gProdForm as prodForm.PfTabbles;
 
-        if (cz.Item == 4)
+        if (pfTabbles.Item == 4)
         {
           runOnlyTabbles5SearchInComments1.Text = Utils.sd(Resource1.onlyInTabbles5);
           runOnlyTabbles5SearchInsideFiles1.Text = Utils.sd(Resource1.onlyInTabbles5);
@@ -241,7 +240,7 @@ namespace TaggerLibCSharp
     /// Handler for the small close image in the search options box. Clicking it hides the box; it
     /// does not change which options are ticked.
     /// </summary>
-    private void TextBlock_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
+    private void Image_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
     {
       this.borderSearchOptions.Visibility = System.Windows.Visibility.Collapsed;
     }
