@@ -36,10 +36,7 @@ namespace TaggerLibCSharp
             public IntPtr hIcon;
             public IntPtr hProcess;
         }
-        /// <summary>
-        /// Same value as the literal assigned to fMask below.
-        /// </summary>
-        private const int SEE_MASK_INVOKELIST = 12;
+        private const int SEE_MASK_INVOKEIDLIST = 12;
 
         [DllImport("shell32", CharSet=CharSet.Auto, SetLastError=true)]
         private static extern int ShellExecuteEx(ref SHELLEXECUTEINFO lpExecInfo);
@@ -50,7 +47,7 @@ namespace TaggerLibCSharp
             // cbSize must be the marshalled size, so the shell knows which struct layout it was
             // given.
             info.cbSize = Marshal.SizeOf<SHELLEXECUTEINFO>(info);
-            info.fMask = 12;
+            info.fMask = SEE_MASK_INVOKEIDLIST;
             info.lpVerb = "properties";
             info.lpFile = filename;
             // The return value is not checked, so a failed call passes silently.
