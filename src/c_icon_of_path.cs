@@ -72,15 +72,14 @@ namespace TaggerLibCSharp
         /// </summary>
         public static Microsoft.FSharp.Core.FSharpOption<System.Windows.Media.Imaging.BitmapSource> thumbnailOfPathDoesNotWorkWithPdfHtmlEcc(string path, bool tryThumbnailFirst, IconOrThumbSize iconOrThumbSize, ref bool thumbFound)
         {
-            // Trims the path first, so leading or trailing whitespace doesn't make the shell
-            // lookup fail.
-            var path1 = path.Trim();
             WinShell.ShellFile shellFile = null;
             try {
-                shellFile = WinShell.ShellFile.FromFilePath(path1);
+                // Trims the path first, so leading or trailing whitespace doesn't make the shell
+                // lookup fail.
+                shellFile = WinShell.ShellFile.FromFilePath(path.Trim());
 
                 // neither will work for pdf, html, et cetera
-                var shellThumbnail = ((WinShell.ShellObject)shellFile).Thumbnail;
+                var shellThumbnail = shellFile.Thumbnail;
                 // With ThumbnailOnly, files that have no thumbnail end up in the catch blocks
                 // below, not with a generic file-type icon.
                 shellThumbnail.AllowBiggerSize = false;
@@ -205,14 +204,14 @@ namespace TaggerLibCSharp
                 uint SHGFI_PIDL = 0x000000008;
                 // SHGFI_PIDL makes SHGetFileInfo treat its first argument as a PIDL rather than a
                 // path string.
-                uint dw1 = SHGFI_PIDL | SHGFI_ICON | 0x10;
+                uint iconFlags = SHGFI_PIDL | SHGFI_ICON | 0x10;
                 if (!small)
                 {
-                    uFlags = dw1 | SHGFI_LARGEICON;
+                    uFlags = iconFlags | SHGFI_LARGEICON;
                 }
                 else
                 {
-                    uFlags = dw1 | SHGFI_SMALLICON;
+                    uFlags = iconFlags | SHGFI_SMALLICON;
                 }
 
                 int ret = SHGetFileInfo(pidl, 0, ref shinfo,
