@@ -24,9 +24,7 @@ namespace TaggerLibCSharp
             // Tika picks the parser from the file itself, which covers formats the Open XML
             // readers here do not, such as legacy binary files.
             TextExtractor textExtractor = new TextExtractor();
-            TextExtractionResult textExtractionResult = textExtractor.Extract(path);
-            string result = textExtractionResult.Text;
-            return result;
+            return textExtractor.Extract(path).Text;
         }
 
         public static string extractTextXlsx(string path)
@@ -38,7 +36,6 @@ namespace TaggerLibCSharp
             {
                 using (SpreadsheetDocument document = SpreadsheetDocument.Open(fs, false))
                 {
-                    WorkbookPart workbookPart = document.WorkbookPart;
                     IEnumerable<Sheet> sheets = document.WorkbookPart.Workbook.GetFirstChild<Sheets>().Elements<Sheet>();
 
                     foreach (Sheet sheet in sheets)
@@ -66,8 +63,7 @@ namespace TaggerLibCSharp
                         }
                     }
                 }
-                string resultString = result.ToString();
-                return resultString;
+                return result.ToString();
             }
         }
 
@@ -90,8 +86,7 @@ namespace TaggerLibCSharp
                         }
                     }
                 }
-                string resultString = result.ToString();
-                return resultString;
+                return result.ToString();
             }
         }
 
@@ -103,8 +98,6 @@ namespace TaggerLibCSharp
                 //Lets open the existing excel file and read through its content . Open the excel using openxml sdk
                 using (SpreadsheetDocument doc = SpreadsheetDocument.Open(@"D:\File.xlsx", false))
                 {
-                    //create the object for workbook part  
-                    WorkbookPart wbPart = doc.WorkbookPart;
                     //retrieve a reference to the 1st Sheet in Sheets collections
                     Sheet theSheet = doc.WorkbookPart.Workbook.GetFirstChild<Sheets>().Elements<Sheet>().First();
 
@@ -162,7 +155,7 @@ namespace TaggerLibCSharp
                 // its data copy is removed here.
                 dt1.Rows.RemoveAt(0);
             }
-            catch (Exception Ex1)
+            catch (Exception)
             {
                 throw;
             }
