@@ -36,14 +36,11 @@ namespace TaggerLibCSharp
             }
         }
 
-        /// <summary>
-        /// The property is named wpActions but returns the panel named spActions1 in the XAML.
-        /// </summary>
         public WrapPanel wpActions
         {
             get
             {
-                return spActions1;
+                return wpActions1;
             }
         }
         public WrapPanel wpSytador

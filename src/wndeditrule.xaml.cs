@@ -28,7 +28,7 @@ public partial class wndEditRule : Window
     /// The year is a free TextBox, so its text may be empty or non-numeric.
     /// </summary>
     public TextBox txtFileDateStartYear => this.fileDateYear1;
-    public ComboBox cmbFileDateEndDay => this.fileDateDayEned1;
+    public ComboBox cmbFileDateEndDay => this.fileDateDayEnd1;
     public ComboBox cmbFileDateEndMonth => this.fileDateMonthEnd1;
     public TextBox txtFileDateEndYear => this.fileDateYearEnd1;
     /// <summary>
